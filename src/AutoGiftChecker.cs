@@ -1,0 +1,4 @@
+public class AutoGiftChecker
+{
+    public static bool IsMonthCardGiftEnabled = true;
+}

@@ -1,0 +1,6 @@
+public enum GameGuideStep
+{
+    Left,
+    Right,
+    Tips
+}

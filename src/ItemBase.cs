@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class ItemBase : MonoBehaviour
+{
+    public virtual void Init()
+    {
+    }
+
+    public virtual void GetItem()
+    {
+    }
+}

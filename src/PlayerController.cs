@@ -1,0 +1,5 @@
+public class PlayerController
+{
+    public static PlayerController Instance = new PlayerController();
+    public bool isNewPlayerGuide;
+}

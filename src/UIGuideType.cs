@@ -1,0 +1,6 @@
+public enum UIGuideType
+{
+    GamePlayerUILeftGuide,
+    GamePlayerUIRightGuide,
+    GamePlayerUIShowTextGuide
+}
